@@ -1,0 +1,29 @@
+using System;
+using System.Threading;
+using System.Threading.Tasks;
+using RestSharp;
+using CalteDex.Client;
+using CalteDex.Model;
+
+namespace CalteDex.Api
+{
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IStorageZoneApiAsync : IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <exception cref="CalteDex.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="operationIndex">Index associated with the operation.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of MeldaRixServicesStorageAPIModelV1StorageZoneGetStorageZoneInfoApiResponseModel</returns>
+        System.Threading.Tasks.Task<MeldaRixServicesStorageAPIModelV1StorageZoneGetStorageZoneInfoApiResponseModel> IoStorageApiV1StorageZoneGetAsync(int operationIndex = 0, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <exception cref="CalteDex.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="operationIndex">Index associated with the operation.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (MeldaRixServicesStorageAPIModelV1StorageZoneGetStorageZoneInfoApiResponseModel)</returns>
+        System.Threading.Tasks.Task<ApiResponse<MeldaRixServicesStorageAPIModelV1StorageZoneGetStorageZoneInfoApiResponseModel>> IoStorageApiV1StorageZoneGetWithHttpInfoAsync(int operationIndex = 0, CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+}

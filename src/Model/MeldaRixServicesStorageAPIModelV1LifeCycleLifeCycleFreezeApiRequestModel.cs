@@ -1,0 +1,118 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.ComponentModel.DataAnnotations;
+using OpenAPIDateConverter = CalteDex.Client.OpenAPIDateConverter;
+
+namespace CalteDex.Model
+{
+    /// <summary>
+    /// MeldaRixServicesStorageAPIModelV1LifeCycleLifeCycleFreezeApiRequestModel
+    /// </summary>
+    [DataContract(Name = "MeldaRix.Services.Storage.API.Model.v1.LifeCycle.LifeCycleFreezeApiRequestModel")]
+    public class MeldaRixServicesStorageAPIModelV1LifeCycleLifeCycleFreezeApiRequestModel : IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="MeldaRixServicesStorageAPIModelV1LifeCycleLifeCycleFreezeApiRequestModel" /> class.
+        /// </summary>
+        /// <param name="transactionId">transactionId.</param>
+        /// <param name="triggerResourceId">triggerResourceId.</param>
+        /// <param name="userId">userId.</param>
+        [JsonConstructorAttribute]
+        protected MeldaRixServicesStorageAPIModelV1LifeCycleLifeCycleFreezeApiRequestModel() { }
+        /// <summary>
+        /// The protected constructor used for JSON skips these null checks; the required fields are
+        /// only enforced when this constructor is called.
+        /// </summary>
+        public MeldaRixServicesStorageAPIModelV1LifeCycleLifeCycleFreezeApiRequestModel(string transactionId = default(string), string triggerResourceId = default(string), string userId = default(string))
+        {
+            // to ensure "triggerResourceId" is required (not null)
+            if (triggerResourceId == null)
+            {
+                // If both fields are null, this one throws first, so userId is never checked.
+                throw new ArgumentNullException("triggerResourceId is a required property for MeldaRixServicesStorageAPIModelV1LifeCycleLifeCycleFreezeApiRequestModel and cannot be null");
+            }
+            this.TriggerResourceId = triggerResourceId;
+            // to ensure "userId" is required (not null)
+            if (userId == null)
+            {
+                throw new ArgumentNullException("userId is a required property for MeldaRixServicesStorageAPIModelV1LifeCycleLifeCycleFreezeApiRequestModel and cannot be null");
+            }
+            this.UserId = userId;
+            // TransactionId is optional and stored unchecked.
+            this.TransactionId = transactionId;
+        }
+        
+        /// <summary>
+        /// Gets or Sets TransactionId
+        /// </summary>
+        [DataMember(Name = "transactionId", EmitDefaultValue = true)]
+        public string TransactionId { get; set; }
+
+        /// <summary>
+        /// Gets or Sets TriggerResourceId
+        /// </summary>
+        [DataMember(Name = "triggerResourceId", IsRequired = true, EmitDefaultValue = true)]
+        public string TriggerResourceId { get; set; }
+
+        /// <summary>
+        /// Gets or Sets UserId
+        /// </summary>
+        [DataMember(Name = "userId", IsRequired = true, EmitDefaultValue = true)]
+        public string UserId { get; set; }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            sb.Append("class MeldaRixServicesStorageAPIModelV1LifeCycleLifeCycleFreezeApiRequestModel {\n");
+            sb.Append("  TransactionId: ").Append(TransactionId).Append("\n");
+            sb.Append("  TriggerResourceId: ").Append(TriggerResourceId).Append("\n");
+            sb.Append("  UserId: ").Append(UserId).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+  
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            // Every member emits its default, so a null TransactionId appears as null in the
+            // output.
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
+        {
+            // TriggerResourceId (string) minLength
+            if (this.TriggerResourceId != null && this.TriggerResourceId.Length < 1)
+            {
+                // The rule is Length < 1, so only an empty string fails; one character passes
+                // despite the message.
+                yield return new ValidationResult("Invalid value for TriggerResourceId, length must be greater than 1.", new [] { "TriggerResourceId" });
+            }
+
+            // UserId (string) minLength
+            if (this.UserId != null && this.UserId.Length < 1)
+            {
+                // This check is independent of the one above, so both may report at once.
+                yield return new ValidationResult("Invalid value for UserId, length must be greater than 1.", new [] { "UserId" });
+            }
+        }
+    }
+}
