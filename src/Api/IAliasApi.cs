@@ -1,0 +1,10 @@
+namespace CalteDex.Api
+{
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IAliasApi : IAliasApiSync, IAliasApiAsync
+    {
+
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using System.Threading;
+using System.Threading.Tasks;
+using RestSharp;
+using CalteDex.Client;
+using CalteDex.Model;
+
+namespace CalteDex.Api
+{
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IOperationsApiAsync : IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <exception cref="CalteDex.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="meldaRixServicesStorageAPIModelV1ResourceMoveCopyGetOperationsApiRequestModel">Request model for Move/Copy API (optional)</param>
+        /// <param name="operationIndex">Index associated with the operation.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of MeldaRixServicesStorageAPIModelV1ResourceMoveCopyGetOperationsApiResponseModel</returns>
+        System.Threading.Tasks.Task<MeldaRixServicesStorageAPIModelV1ResourceMoveCopyGetOperationsApiResponseModel> IoStorageApiV1OperationsPostAsync(MeldaRixServicesStorageAPIModelV1ResourceMoveCopyGetOperationsApiRequestModel meldaRixServicesStorageAPIModelV1ResourceMoveCopyGetOperationsApiRequestModel = null, int operationIndex = 0, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <exception cref="CalteDex.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="meldaRixServicesStorageAPIModelV1ResourceMoveCopyGetOperationsApiRequestModel">Request model for Move/Copy API (optional)</param>
+        /// <param name="operationIndex">Index associated with the operation.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (MeldaRixServicesStorageAPIModelV1ResourceMoveCopyGetOperationsApiResponseModel)</returns>
+        System.Threading.Tasks.Task<ApiResponse<MeldaRixServicesStorageAPIModelV1ResourceMoveCopyGetOperationsApiResponseModel>> IoStorageApiV1OperationsPostWithHttpInfoAsync(MeldaRixServicesStorageAPIModelV1ResourceMoveCopyGetOperationsApiRequestModel meldaRixServicesStorageAPIModelV1ResourceMoveCopyGetOperationsApiRequestModel = null, int operationIndex = 0, CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+}
