@@ -110,7 +110,9 @@ namespace CalteDex.Client
         {
             var response = await _client.ExecuteAsync(request, cancellationToken).ConfigureAwait(false);
             cancellationToken.ThrowIfCancellationRequested();
-            if (response.ResponseStatus != ResponseStatus.Completed)
+            // RestSharp marks an error status as ResponseStatus.Error too; only a request that got
+            // no status at all failed in transport.
+            if (response.StatusCode == 0)
             {
                 throw response.ErrorException ?? new HttpRequestException(response.ErrorMessage);
             }
