@@ -38,21 +38,16 @@ namespace CalteDex.Client
         }
 
         /// <summary>
-        /// If parameter is DateTime, output in a formatted string (ISO 8601); if a boolean,
-        /// "true" or "false"; if a collection, its elements joined by commas; a string goes out
-        /// unchanged, and anything else through the invariant culture.
+        /// A boolean goes out as "true" or "false", a string unchanged, and anything else through
+        /// the invariant culture.
         /// </summary>
         /// <param name="obj">The parameter (header, path, query, form).</param>
         /// <param name="configuration">An optional configuration instance.</param>
         /// <returns>Formatted string.</returns>
         public static string ParameterToString(object obj, IReadableConfiguration configuration = null)
         {
-            if (obj is DateTime dateTime)
-                return dateTime.ToString("o", CultureInfo.InvariantCulture);
             if (obj is bool boolean)
                 return boolean ? "true" : "false";
-            if (obj is ICollection collection)
-                return string.Join(",", collection.Cast<object>().Select(item => ParameterToString(item)));
 
             return Convert.ToString(obj, CultureInfo.InvariantCulture);
         }
@@ -103,7 +98,7 @@ namespace CalteDex.Client
         /// </summary>
         /// <param name="mime">MIME</param>
         /// <returns>Returns True if MIME type is json.</returns>
-        public static bool IsJsonMime(string mime)
+        private static bool IsJsonMime(string mime)
         {
             if (string.IsNullOrWhiteSpace(mime)) return false;
 
