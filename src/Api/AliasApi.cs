@@ -125,7 +125,7 @@ public class AliasApi : IAliasApi, IAliasApiSync, CalteDex.Client.IApiAccessor, 
     /// </summary>
     public void IoStorageApiV1AliasImportPost(MeldaRixServicesStorageAPIModelV1AliasPutResourceAliasAPIRequestModel? meldaRixServicesStorageAPIModelV1AliasPutResourceAliasAPIRequestModel = default(MeldaRixServicesStorageAPIModelV1AliasPutResourceAliasAPIRequestModel?), int operationIndex = 0)
         {
-            IoStorageApiV1AliasImportPostWithHttpInfo(meldaRixServicesStorageAPIModelV1AliasPutResourceAliasAPIRequestModel);
+            IoStorageApiV1AliasImportPostWithHttpInfo(meldaRixServicesStorageAPIModelV1AliasPutResourceAliasAPIRequestModel, operationIndex);
         }
 
         /// <summary>
@@ -288,7 +288,7 @@ public class AliasApi : IAliasApi, IAliasApiSync, CalteDex.Client.IApiAccessor, 
     /// </summary>
     public MeldaRixServicesStorageAPIModelV1ResourceGetResourcesApiResponseModel IoStorageApiV1AliasPost(MeldaRixServicesStorageAPIModelV1AliasGetResourceAliasAPIRequestModel? meldaRixServicesStorageAPIModelV1AliasGetResourceAliasAPIRequestModel = default(MeldaRixServicesStorageAPIModelV1AliasGetResourceAliasAPIRequestModel?), int operationIndex = 0)
         {
-            CalteDex.Client.ApiResponse<MeldaRixServicesStorageAPIModelV1ResourceGetResourcesApiResponseModel> localVarResponse = IoStorageApiV1AliasPostWithHttpInfo(meldaRixServicesStorageAPIModelV1AliasGetResourceAliasAPIRequestModel);
+            CalteDex.Client.ApiResponse<MeldaRixServicesStorageAPIModelV1ResourceGetResourcesApiResponseModel> localVarResponse = IoStorageApiV1AliasPostWithHttpInfo(meldaRixServicesStorageAPIModelV1AliasGetResourceAliasAPIRequestModel, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -439,7 +439,7 @@ public class AliasApi : IAliasApi, IAliasApiSync, CalteDex.Client.IApiAccessor, 
     /// </summary>
     public MeldaRixServicesStorageAPIModelV1ResourceGetResourcesApiResponseModel IoStorageApiV3AliasPost(MeldaRixServicesStorageAPIModelV1AliasGetResourceAliasAPIRequestModel? meldaRixServicesStorageAPIModelV1AliasGetResourceAliasAPIRequestModel = default(MeldaRixServicesStorageAPIModelV1AliasGetResourceAliasAPIRequestModel?), int operationIndex = 0)
         {
-            CalteDex.Client.ApiResponse<MeldaRixServicesStorageAPIModelV1ResourceGetResourcesApiResponseModel> localVarResponse = IoStorageApiV3AliasPostWithHttpInfo(meldaRixServicesStorageAPIModelV1AliasGetResourceAliasAPIRequestModel);
+            CalteDex.Client.ApiResponse<MeldaRixServicesStorageAPIModelV1ResourceGetResourcesApiResponseModel> localVarResponse = IoStorageApiV3AliasPostWithHttpInfo(meldaRixServicesStorageAPIModelV1AliasGetResourceAliasAPIRequestModel, operationIndex);
             return localVarResponse.Data;
         }
 

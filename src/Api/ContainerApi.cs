@@ -153,9 +153,8 @@ namespace CalteDex.Api
         /// <returns>List&lt;MeldaRixServicesStorageAPIModelV1ResourceContainerSubContainersTitleApiResponseModel&gt;</returns>
         public List<MeldaRixServicesStorageAPIModelV1ResourceContainerSubContainersTitleApiResponseModel> IoStorageApiV1ContainerSubContainersTitlePost(MeldaRixServicesStorageAPIModelV1ResourceContainerGetSubContainersTitleApiRequestModel meldaRixServicesStorageAPIModelV1ResourceContainerGetSubContainersTitleApiRequestModel = default(MeldaRixServicesStorageAPIModelV1ResourceContainerGetSubContainersTitleApiRequestModel), int operationIndex = 0)
         {
-            // Only the request body is forwarded. The call throws only when the exception factory
-            // returns an exception.
-            CalteDex.Client.ApiResponse<List<MeldaRixServicesStorageAPIModelV1ResourceContainerSubContainersTitleApiResponseModel>> localVarResponse = IoStorageApiV1ContainerSubContainersTitlePostWithHttpInfo(meldaRixServicesStorageAPIModelV1ResourceContainerGetSubContainersTitleApiRequestModel);
+            // The call throws only when the exception factory returns an exception.
+            CalteDex.Client.ApiResponse<List<MeldaRixServicesStorageAPIModelV1ResourceContainerSubContainersTitleApiResponseModel>> localVarResponse = IoStorageApiV1ContainerSubContainersTitlePostWithHttpInfo(meldaRixServicesStorageAPIModelV1ResourceContainerGetSubContainersTitleApiRequestModel, operationIndex);
             // Data is returned as given by the client. What arrives for an empty or unparsed body
             // depends on how the client deserializes it.
             return localVarResponse.Data;
@@ -339,7 +338,7 @@ namespace CalteDex.Api
         {
             // The v2 call returns the same v1 response model list as the v1 endpoint. Only the
             // request model and the path differ.
-            CalteDex.Client.ApiResponse<List<MeldaRixServicesStorageAPIModelV1ResourceContainerSubContainersTitleApiResponseModel>> localVarResponse = IoStorageApiV2ContainerSubContainersTitlePostWithHttpInfo(meldaRixServicesStorageAPIModelV2ResourceContainerGetSubContainersTitleApiRequestModel);
+            CalteDex.Client.ApiResponse<List<MeldaRixServicesStorageAPIModelV1ResourceContainerSubContainersTitleApiResponseModel>> localVarResponse = IoStorageApiV2ContainerSubContainersTitlePostWithHttpInfo(meldaRixServicesStorageAPIModelV2ResourceContainerGetSubContainersTitleApiRequestModel, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -150,7 +150,7 @@ namespace CalteDex.Api
         {
             // The response is discarded, so failure is reported only through an exception from the
             // exception factory.
-            ApiV1EolGetWithHttpInfo(toolName, toolVersion, authorization);
+            ApiV1EolGetWithHttpInfo(toolName, toolVersion, authorization, operationIndex);
         }
 
         /// <summary>

@@ -162,9 +162,8 @@ namespace CalteDex.Api
         public void ApiV1FeatureflagBoolGet(string featureName = null, bool? defaultValue = null, string authorization = null, int operationIndex = 0)
         {
             // The response is discarded. A failure reaches the caller only as an exception from
-            // ExceptionFactory, and operationIndex is not passed on, so the inner call uses its
-            // default of 0.
-            ApiV1FeatureflagBoolGetWithHttpInfo(featureName, defaultValue, authorization);
+            // ExceptionFactory.
+            ApiV1FeatureflagBoolGetWithHttpInfo(featureName, defaultValue, authorization, operationIndex);
         }
 
         /// <exception cref="CalteDex.Client.ApiException">Thrown when fails to make API call</exception>
@@ -256,8 +255,7 @@ namespace CalteDex.Api
         public async System.Threading.Tasks.Task ApiV1FeatureflagBoolGetAsync(string featureName = null, bool? defaultValue = null, string authorization = null, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default)
         {
             // ConfigureAwait(false) avoids resuming on the caller's synchronization context, so a
-            // UI thread blocking on this task does not deadlock. Unlike the sync wrapper,
-            // operationIndex is passed through.
+            // UI thread blocking on this task does not deadlock. operationIndex is passed through.
             await ApiV1FeatureflagBoolGetWithHttpInfoAsync(featureName, defaultValue, authorization, operationIndex, cancellationToken).ConfigureAwait(false);
         }
 
@@ -339,9 +337,8 @@ namespace CalteDex.Api
         /// <param name="operationIndex">Index associated with the operation.</param>
         public void ApiV1FeatureflagFloatGet(string featureName = null, float? defaultValue = null, string authorization = null, int operationIndex = 0)
         {
-            // The response is dropped and operationIndex is not forwarded, so errors surface only
-            // through ExceptionFactory.
-            ApiV1FeatureflagFloatGetWithHttpInfo(featureName, defaultValue, authorization);
+            // The response is dropped, so errors surface only through ExceptionFactory.
+            ApiV1FeatureflagFloatGetWithHttpInfo(featureName, defaultValue, authorization, operationIndex);
         }
 
         /// <exception cref="CalteDex.Client.ApiException">Thrown when fails to make API call</exception>
@@ -497,8 +494,8 @@ namespace CalteDex.Api
         /// <param name="operationIndex">Index associated with the operation.</param>
         public void ApiV1FeatureflagNumberGet(string featureName = null, int? defaultValue = null, string authorization = null, int operationIndex = 0)
         {
-            // Drops the response and does not forward operationIndex.
-            ApiV1FeatureflagNumberGetWithHttpInfo(featureName, defaultValue, authorization);
+            // Drops the response.
+            ApiV1FeatureflagNumberGetWithHttpInfo(featureName, defaultValue, authorization, operationIndex);
         }
 
         /// <exception cref="CalteDex.Client.ApiException">Thrown when fails to make API call</exception>
@@ -652,8 +649,8 @@ namespace CalteDex.Api
         /// <param name="operationIndex">Index associated with the operation.</param>
         public void ApiV1FeatureflagStringGet(string featureName = null, string defaultValue = null, string authorization = null, int operationIndex = 0)
         {
-            // Drops the response and does not forward operationIndex.
-            ApiV1FeatureflagStringGetWithHttpInfo(featureName, defaultValue, authorization);
+            // Drops the response.
+            ApiV1FeatureflagStringGetWithHttpInfo(featureName, defaultValue, authorization, operationIndex);
         }
 
         /// <exception cref="CalteDex.Client.ApiException">Thrown when fails to make API call</exception>

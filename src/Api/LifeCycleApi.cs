@@ -147,9 +147,7 @@ namespace CalteDex.Api
         /// <param name="operationIndex">Index associated with the operation.</param>
         public void IoStorageApiLifeCycleDeletePost(MeldaRixServicesStorageAPIModelV1LifeCycleLifeCycleDeleteApiRequestModel meldaRixServicesStorageAPIModelV1LifeCycleLifeCycleDeleteApiRequestModel = default(MeldaRixServicesStorageAPIModelV1LifeCycleLifeCycleDeleteApiRequestModel), int operationIndex = 0)
         {
-            // Only the model is passed on, so this call always sends operationIndex 0 whatever the
-            // caller gave.
-            IoStorageApiLifeCycleDeletePostWithHttpInfo(meldaRixServicesStorageAPIModelV1LifeCycleLifeCycleDeleteApiRequestModel);
+            IoStorageApiLifeCycleDeletePostWithHttpInfo(meldaRixServicesStorageAPIModelV1LifeCycleLifeCycleDeleteApiRequestModel, operationIndex);
         }
 
         /// <exception cref="CalteDex.Client.ApiException">Thrown when fails to make API call</exception>
@@ -303,8 +301,7 @@ namespace CalteDex.Api
         /// <param name="operationIndex">Index associated with the operation.</param>
         public void IoStorageApiLifeCycleFreezePost(MeldaRixServicesStorageAPIModelV1LifeCycleLifeCycleFreezeApiRequestModel meldaRixServicesStorageAPIModelV1LifeCycleLifeCycleFreezeApiRequestModel = default(MeldaRixServicesStorageAPIModelV1LifeCycleLifeCycleFreezeApiRequestModel), int operationIndex = 0)
         {
-            // As with delete, operationIndex is not forwarded and 0 is sent.
-            IoStorageApiLifeCycleFreezePostWithHttpInfo(meldaRixServicesStorageAPIModelV1LifeCycleLifeCycleFreezeApiRequestModel);
+            IoStorageApiLifeCycleFreezePostWithHttpInfo(meldaRixServicesStorageAPIModelV1LifeCycleLifeCycleFreezeApiRequestModel, operationIndex);
         }
 
         /// <exception cref="CalteDex.Client.ApiException">Thrown when fails to make API call</exception>
@@ -373,7 +370,6 @@ namespace CalteDex.Api
         /// <returns>Task of void</returns>
         public async System.Threading.Tasks.Task IoStorageApiLifeCycleFreezePostAsync(MeldaRixServicesStorageAPIModelV1LifeCycleLifeCycleFreezeApiRequestModel meldaRixServicesStorageAPIModelV1LifeCycleLifeCycleFreezeApiRequestModel = default(MeldaRixServicesStorageAPIModelV1LifeCycleLifeCycleFreezeApiRequestModel), int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
-            // Unlike the synchronous wrapper, operationIndex is forwarded here.
             await IoStorageApiLifeCycleFreezePostWithHttpInfoAsync(meldaRixServicesStorageAPIModelV1LifeCycleLifeCycleFreezeApiRequestModel, operationIndex, cancellationToken).ConfigureAwait(false);
         }
 
@@ -442,9 +438,7 @@ namespace CalteDex.Api
         /// <param name="operationIndex">Index associated with the operation.</param>
         public void IoStorageApiLifeCycleRestorePost(MeldaRixServicesStorageAPIModelV1LifeCycleLifeCycleRestoreApiRequestModel meldaRixServicesStorageAPIModelV1LifeCycleLifeCycleRestoreApiRequestModel = default(MeldaRixServicesStorageAPIModelV1LifeCycleLifeCycleRestoreApiRequestModel), int operationIndex = 0)
         {
-            // operationIndex is dropped here too, so the synchronous restore always reports index
-            // 0.
-            IoStorageApiLifeCycleRestorePostWithHttpInfo(meldaRixServicesStorageAPIModelV1LifeCycleLifeCycleRestoreApiRequestModel);
+            IoStorageApiLifeCycleRestorePostWithHttpInfo(meldaRixServicesStorageAPIModelV1LifeCycleLifeCycleRestoreApiRequestModel, operationIndex);
         }
 
         /// <exception cref="CalteDex.Client.ApiException">Thrown when fails to make API call</exception>
@@ -573,8 +567,7 @@ namespace CalteDex.Api
         /// <param name="operationIndex">Index associated with the operation.</param>
         public void IoStorageApiLifeCycleUnfreezePost(MeldaRixServicesStorageAPIModelV1LifeCycleLifeCycleUnfreezeApiRequestModel meldaRixServicesStorageAPIModelV1LifeCycleLifeCycleUnfreezeApiRequestModel = default(MeldaRixServicesStorageAPIModelV1LifeCycleLifeCycleUnfreezeApiRequestModel), int operationIndex = 0)
         {
-            // operationIndex is not forwarded. Only the model reaches the request.
-            IoStorageApiLifeCycleUnfreezePostWithHttpInfo(meldaRixServicesStorageAPIModelV1LifeCycleLifeCycleUnfreezeApiRequestModel);
+            IoStorageApiLifeCycleUnfreezePostWithHttpInfo(meldaRixServicesStorageAPIModelV1LifeCycleLifeCycleUnfreezeApiRequestModel, operationIndex);
         }
 
         /// <exception cref="CalteDex.Client.ApiException">Thrown when fails to make API call</exception>

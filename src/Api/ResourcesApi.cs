@@ -135,7 +135,7 @@ namespace CalteDex.Api
         {
             // Only the deserialized body is returned, and status code and headers are dropped.
             // Callers that need those should use the WithHttpInfo variant.
-            CalteDex.Client.ApiResponse<MeldaRixServicesStorageAPIModelV2ResourceGetResourcesApiResponseModel> localVarResponse = ApiV1ResourcesFolderTopGetWithHttpInfo(authorization);
+            CalteDex.Client.ApiResponse<MeldaRixServicesStorageAPIModelV2ResourceGetResourcesApiResponseModel> localVarResponse = ApiV1ResourcesFolderTopGetWithHttpInfo(authorization, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -132,7 +132,7 @@ namespace CalteDex.Api
         {
             // Returns only the deserialized filter metadata. Use the WithHttpInfo variant for
             // status and headers.
-            CalteDex.Client.ApiResponse<MeldaRixServicesStorageAPIModelV1ResourceSearchSearchFilterApiResponseModel> localVarResponse = IoStorageApiV1SearchMetadataResourceTypeGetWithHttpInfo(resourceType);
+            CalteDex.Client.ApiResponse<MeldaRixServicesStorageAPIModelV1ResourceSearchSearchFilterApiResponseModel> localVarResponse = IoStorageApiV1SearchMetadataResourceTypeGetWithHttpInfo(resourceType, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -322,7 +322,7 @@ namespace CalteDex.Api
         {
             // Returns only the body. Required parameters are validated inside the WithHttpInfo
             // call before anything is sent.
-            CalteDex.Client.ApiResponse<MeldaRixServicesStorageAPIModelV1ResourceSearchSearchApiResponseModel> localVarResponse = IoStorageApiV1SearchResourceTypeGetWithHttpInfo(resourceType, q, c, l, f);
+            CalteDex.Client.ApiResponse<MeldaRixServicesStorageAPIModelV1ResourceSearchSearchApiResponseModel> localVarResponse = IoStorageApiV1SearchResourceTypeGetWithHttpInfo(resourceType, q, c, l, f, operationIndex);
             return localVarResponse.Data;
         }
 
