@@ -131,7 +131,6 @@ namespace CalteDex.Api
                 "application/*+json"
             };
             String localVarRequestContentType = CalteDex.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            bool localVarMultipartFormData = localVarRequestContentType == "multipart/form-data";
             if (localVarRequestContentType != null)
             {
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);
@@ -207,7 +206,6 @@ namespace CalteDex.Api
                 "application/*+json"
             };
             String localVarRequestContentType = CalteDex.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            bool localVarMultipartFormData = localVarRequestContentType == "multipart/form-data";
             if (localVarRequestContentType != null)
             {
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);
@@ -285,7 +283,6 @@ namespace CalteDex.Api
                 "application/*+json"
             };
             String localVarRequestContentType = CalteDex.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            bool localVarMultipartFormData = localVarRequestContentType == "multipart/form-data";
             if (localVarRequestContentType != null)
             {
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);
@@ -363,7 +360,6 @@ namespace CalteDex.Api
                 "application/*+json"
             };
             String localVarRequestContentType = CalteDex.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            bool localVarMultipartFormData = localVarRequestContentType == "multipart/form-data";
             if (localVarRequestContentType != null)
             {
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);
@@ -439,7 +435,6 @@ namespace CalteDex.Api
                 "application/*+json"
             };
             String localVarRequestContentType = CalteDex.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            bool localVarMultipartFormData = localVarRequestContentType == "multipart/form-data";
             if (localVarRequestContentType != null)
             {
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);
@@ -517,7 +512,6 @@ namespace CalteDex.Api
                 "application/*+json"
             };
             String localVarRequestContentType = CalteDex.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            bool localVarMultipartFormData = localVarRequestContentType == "multipart/form-data";
             if (localVarRequestContentType != null)
             {
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);
@@ -595,7 +589,6 @@ namespace CalteDex.Api
                 "application/*+json"
             };
             String localVarRequestContentType = CalteDex.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            bool localVarMultipartFormData = localVarRequestContentType == "multipart/form-data";
             if (localVarRequestContentType != null)
             {
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);
@@ -671,7 +664,6 @@ namespace CalteDex.Api
                 "application/*+json"
             };
             String localVarRequestContentType = CalteDex.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            bool localVarMultipartFormData = localVarRequestContentType == "multipart/form-data";
             if (localVarRequestContentType != null)
             {
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);
@@ -749,7 +741,6 @@ namespace CalteDex.Api
                 "application/*+json"
             };
             String localVarRequestContentType = CalteDex.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            bool localVarMultipartFormData = localVarRequestContentType == "multipart/form-data";
             if (localVarRequestContentType != null)
             {
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);
@@ -827,7 +818,6 @@ namespace CalteDex.Api
                 "application/*+json"
             };
             String localVarRequestContentType = CalteDex.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            bool localVarMultipartFormData = localVarRequestContentType == "multipart/form-data";
             if (localVarRequestContentType != null)
             {
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);
@@ -905,7 +895,6 @@ namespace CalteDex.Api
                 "application/*+json"
             };
             String localVarRequestContentType = CalteDex.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            bool localVarMultipartFormData = localVarRequestContentType == "multipart/form-data";
             if (localVarRequestContentType != null)
             {
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);
@@ -981,7 +970,6 @@ namespace CalteDex.Api
                 "application/*+json"
             };
             String localVarRequestContentType = CalteDex.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            bool localVarMultipartFormData = localVarRequestContentType == "multipart/form-data";
             if (localVarRequestContentType != null)
             {
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);
@@ -1059,7 +1047,6 @@ namespace CalteDex.Api
                 "application/*+json"
             };
             String localVarRequestContentType = CalteDex.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            bool localVarMultipartFormData = localVarRequestContentType == "multipart/form-data";
             if (localVarRequestContentType != null)
             {
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);
@@ -1137,7 +1124,6 @@ namespace CalteDex.Api
                 "application/*+json"
             };
             String localVarRequestContentType = CalteDex.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            bool localVarMultipartFormData = localVarRequestContentType == "multipart/form-data";
             if (localVarRequestContentType != null)
             {
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);
@@ -1215,7 +1201,6 @@ namespace CalteDex.Api
                 "application/*+json"
             };
             String localVarRequestContentType = CalteDex.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            bool localVarMultipartFormData = localVarRequestContentType == "multipart/form-data";
             if (localVarRequestContentType != null)
             {
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);
@@ -1293,7 +1278,6 @@ namespace CalteDex.Api
                 "application/*+json"
             };
             String localVarRequestContentType = CalteDex.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            bool localVarMultipartFormData = localVarRequestContentType == "multipart/form-data";
             if (localVarRequestContentType != null)
             {
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);

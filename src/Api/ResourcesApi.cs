@@ -156,7 +156,6 @@ namespace CalteDex.Api
             // The endpoint declares no request content types. Whether a Content-Type header is
             // added depends on what SelectHeaderContentType returns for an empty array.
             String localVarRequestContentType = CalteDex.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            bool localVarMultipartFormData = localVarRequestContentType == "multipart/form-data";
             if (localVarRequestContentType != null)
             {
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);

@@ -158,7 +158,6 @@ namespace CalteDex.Api
             // No request content types are declared for this GET. The helper's result for an empty
             // array decides whether Content-Type is sent.
             String localVarRequestContentType = CalteDex.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            bool localVarMultipartFormData = localVarRequestContentType == "multipart/form-data";
             if (localVarRequestContentType != null)
             {
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);
@@ -356,7 +355,6 @@ namespace CalteDex.Api
             // No request body is defined, so no content type is declared. The helper's handling of
             // an empty array decides the header.
             String localVarRequestContentType = CalteDex.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            bool localVarMultipartFormData = localVarRequestContentType == "multipart/form-data";
             if (localVarRequestContentType != null)
             {
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);

@@ -123,7 +123,6 @@ namespace CalteDex.Api
             String[] _contentTypes = new string[] {
             };
             String localVarRequestContentType = CalteDex.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            bool localVarMultipartFormData = localVarRequestContentType == "multipart/form-data";
             if (localVarRequestContentType != null)
             {
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);

@@ -128,7 +128,6 @@ namespace CalteDex.Api
                 "application/*+json"
             };
             String localVarRequestContentType = CalteDex.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            bool localVarMultipartFormData = localVarRequestContentType == "multipart/form-data";
             if (localVarRequestContentType != null)
             {
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);
@@ -283,7 +282,6 @@ namespace CalteDex.Api
                 "application/*+json"
             };
             String localVarRequestContentType = CalteDex.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            bool localVarMultipartFormData = localVarRequestContentType == "multipart/form-data";
             if (localVarRequestContentType != null)
             {
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);
