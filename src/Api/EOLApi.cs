@@ -86,7 +86,7 @@ namespace CalteDex.Api
         }
         #endregion
 
-        #region IEOLApiAsync Members
+        #region IApiAccessor Members
 
         /// <summary>
         /// Gets the URL base path

@@ -187,8 +187,8 @@ namespace CalteDex.Api
             };
             // Plain text is listed, so a text/plain reply must still deserialize into the response
             // model.
-            String localVarHttpHeaderAccepts = CalteDex.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpHeaderAccepts != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccepts);
+            String localVarHttpHeaderAccept = CalteDex.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "body" format to json by default
             localVarRequestOptions.Data = meldaRixServicesStorageAPIModelV1UserBulkSyncUsersApiRequestModel;
@@ -280,8 +280,8 @@ namespace CalteDex.Api
                 "application/json",
                 "text/json"
             };
-            String localVarHttpHeaderAccepts = CalteDex.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpHeaderAccepts != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccepts);
+            String localVarHttpHeaderAccept = CalteDex.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "body" format to json by default
             localVarRequestOptions.Data = meldaRixServicesStorageAPIModelV1UserBulkSyncUsersApiRequestModel;
@@ -360,8 +360,8 @@ namespace CalteDex.Api
                 "application/json",
                 "text/json"
             };
-            String localVarHttpHeaderAccepts = CalteDex.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpHeaderAccepts != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccepts);
+            String localVarHttpHeaderAccept = CalteDex.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "body" format to json by default
             localVarRequestOptions.Data = meldaRixServicesStorageAPIModelV1UserSyncUserApiRequestModel;
@@ -441,8 +441,8 @@ namespace CalteDex.Api
                 "application/json",
                 "text/json"
             };
-            String localVarHttpHeaderAccepts = CalteDex.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpHeaderAccepts != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccepts);
+            String localVarHttpHeaderAccept = CalteDex.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "body" format to json by default
             localVarRequestOptions.Data = meldaRixServicesStorageAPIModelV1UserSyncUserApiRequestModel;
