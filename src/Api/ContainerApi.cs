@@ -375,8 +375,7 @@ namespace CalteDex.Api
 
             localVarRequestOptions.Data = meldaRixServicesStorageAPIModelV2ResourceContainerGetSubContainersTitleApiRequestModel;
 
-            // A distinct operation name lets configuration or retry settings treat v2 separately
-            // from v1.
+            // v2 has an operation name of its own, apart from v1.
             localVarRequestOptions.Operation = "ContainerApi.IoStorageApiV2ContainerSubContainersTitlePost";
             localVarRequestOptions.OperationIndex = operationIndex;
 

@@ -14,14 +14,13 @@ namespace CalteDex.Api
     {
         /// <summary>
         /// Placeholder factory that never builds an exception. Every constructor replaces it with
-        /// Configuration.DefaultExceptionFactory, so it applies only if a caller later sets the
-        /// property back to something that yields null.
+        /// Configuration.DefaultExceptionFactory.
         /// </summary>
         private CalteDex.Client.ExceptionFactory _exceptionFactory = (name, response) => null;
 
         /// <summary>
         /// Initializes a new instance of the <see cref="FeatureFlagsApi"/> class
-        /// using Configuration.Default
+        /// using the global configuration
         /// </summary>
         public FeatureFlagsApi() : this((string) null)
         {
@@ -29,7 +28,7 @@ namespace CalteDex.Api
 
         /// <summary>
         /// Initializes a new instance of the <see cref="FeatureFlagsApi"/> class.
-        /// using Configuration.Default
+        /// using the global configuration
         /// </summary>
         /// <param name="basePath">The base path.</param>
         public FeatureFlagsApi(String basePath)
@@ -202,8 +201,7 @@ namespace CalteDex.Api
             // is added first, the configuration token check below is skipped.
             if (authorization != null) localVarRequestOptions.HeaderParameters.Add("Authorization", CalteDex.Client.ClientUtils.ParameterToString(authorization)); // header parameter
 
-            // The same operation name is used by the sync and async variants, so per-operation
-            // settings keyed on it apply to both.
+            // The same operation name is used by the sync and async variants.
             localVarRequestOptions.Operation = "FeatureFlagsApi.ApiV1FeatureflagBoolGet";
             localVarRequestOptions.OperationIndex = operationIndex;
 

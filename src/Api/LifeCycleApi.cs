@@ -171,8 +171,6 @@ namespace CalteDex.Api
             };
 
             var localVarContentType = CalteDex.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            // Content-Type is added before Authorization so that the later ContainsKey check only
-            // ever sees headers set by this method.
             if (localVarContentType != null) requestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
             var localVarAccept = CalteDex.Client.ClientUtils.SelectHeaderAccept(_accepts);
@@ -182,8 +180,8 @@ namespace CalteDex.Api
             // request body.
             requestOptions.Data = meldaRixServicesStorageAPIModelV1LifeCycleLifeCycleDeleteApiRequestModel;
 
-            // Operation and OperationIndex travel with the request so the client can tell calls
-            // apart. The string must follow the method name if the method is renamed.
+            // Operation and OperationIndex travel with the request. The string must follow the
+            // method name if the method is renamed.
             requestOptions.Operation = "LifeCycleApi.IoStorageApiLifeCycleDeletePost";
             requestOptions.OperationIndex = operationIndex;
 
@@ -317,8 +315,7 @@ namespace CalteDex.Api
                 "text/json",
                 "application/*+json"
             };
-            // Freeze lists text/plain ahead of the JSON types. The order of this list is what
-            // SelectHeaderAccept works from.
+            // Freeze lists text/plain ahead of the JSON types.
             string[] _accepts = new string[] {
                 "text/plain",
                 "application/json",

@@ -22,7 +22,7 @@ namespace CalteDex.Api
 
         /// <summary>
         /// Initializes a new instance of the <see cref="LockApi"/> class
-        /// using Configuration.Default
+        /// using the global configuration
         /// </summary>
         public LockApi() : this((string)null)
         {
@@ -212,8 +212,8 @@ namespace CalteDex.Api
                 }
             }
 
-            // The "LockApi." prefix names the operation for the client and configuration, together
-            // with OperationIndex; keep it matching the method name if either is renamed.
+            // The "LockApi." prefix names the operation, together with OperationIndex; keep it
+            // matching the method name if either is renamed.
             localVarRequestOptions.Operation = "LockApi.IoStorageApiV3LockPatch";
             localVarRequestOptions.OperationIndex = operationIndex;
 

@@ -22,7 +22,7 @@ namespace CalteDex.Api
 
         /// <summary>
         /// Initializes a new instance of the <see cref="LogoutApi"/> class
-        /// using Configuration.Default
+        /// using the global configuration
         /// </summary>
         public LogoutApi() : this((string)null)
         {

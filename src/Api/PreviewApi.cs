@@ -204,7 +204,7 @@ namespace CalteDex.Api
             var localVarResponse = this.Client.Post<MeldaRixServicesStorageAPIModelV1ResourceGetResourcesApiResponseModel>("/io/storage/api/v1/Preview", localVarRequestOptions, this.Configuration);
 
             // Errors are raised only after the response arrives. With a null factory, error
-            // responses are returned as data.
+            // responses are returned to the caller.
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("IoStorageApiV1PreviewPost", localVarResponse);

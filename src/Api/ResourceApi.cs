@@ -18,7 +18,7 @@ namespace CalteDex.Api
 
         /// <summary>
         /// Initializes a new instance of the <see cref="ResourceApi"/> class
-        /// using Configuration.Default.BasePath for the API endpoint.
+        /// using GlobalConfiguration.Instance.BasePath for the API endpoint.
         /// </summary>
         public ResourceApi() : this((string)null)
         {

@@ -14,14 +14,14 @@ namespace CalteDex.Api
     public class ResourcesApi : IResourcesApi, IResourcesApiSync, CalteDex.Client.IApiAccessor, IResourcesApiAsync
     {
         /// <summary>
-        /// The default factory returns null for every response, so no call would throw. Every
+        /// The placeholder factory returns null for every response, so no call would throw. Every
         /// constructor replaces it with Configuration.DefaultExceptionFactory.
         /// </summary>
         private CalteDex.Client.ExceptionFactory _exceptionFactory = (name, response) => null;
 
         /// <summary>
         /// Initializes a new instance of the <see cref="ResourcesApi"/> class
-        /// using Configuration.Default.BasePath for the API endpoint.
+        /// using GlobalConfiguration.Instance.BasePath for the API endpoint.
         /// </summary>
         public ResourcesApi() : this((string)null)
         {

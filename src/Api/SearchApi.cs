@@ -22,7 +22,7 @@ namespace CalteDex.Api
 
         /// <summary>
         /// Initializes a new instance of the <see cref="SearchApi"/> class
-        /// using Configuration.Default.BasePath for the API endpoint.
+        /// using GlobalConfiguration.Instance.BasePath for the API endpoint.
         /// </summary>
         public SearchApi() : this((string)null)
         {

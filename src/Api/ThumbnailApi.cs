@@ -17,7 +17,7 @@ namespace CalteDex.Api
 
         /// <summary>
         /// Initializes a new instance of the <see cref="ThumbnailApi"/> class
-        /// using Configuration.Default.BasePath for the API endpoint.
+        /// using GlobalConfiguration.Instance.BasePath for the API endpoint.
         /// </summary>
         public ThumbnailApi() : this((string)null)
         {

@@ -24,7 +24,7 @@ namespace CalteDex.Api
 
         /// <summary>
         /// Initializes a new instance of the <see cref="UserApi"/> class
-        /// using Configuration.Default.BasePath for the API endpoint.
+        /// using GlobalConfiguration.Instance.BasePath for the API endpoint.
         /// </summary>
         public UserApi() : this((string)null)
         {
@@ -286,8 +286,7 @@ namespace CalteDex.Api
             // set "body" format to json by default
             localVarRequestOptions.Data = meldaRixServicesStorageAPIModelV1UserBulkSyncUsersApiRequestModel;
 
-            // Same operation name and index as the blocking call, so per-operation client
-            // behaviour applies equally to both.
+            // Same operation name and index as the blocking call.
             localVarRequestOptions.Operation = "UserApi.IoStorageApiV1UserBulksyncPost";
             localVarRequestOptions.OperationIndex = operationIndex;
 
@@ -366,8 +365,8 @@ namespace CalteDex.Api
             // set "body" format to json by default
             localVarRequestOptions.Data = meldaRixServicesStorageAPIModelV1UserSyncUserApiRequestModel;
 
-            // The operation name differs from the bulk call so each endpoint can be configured on
-            // its own. Keep it in step with the async variant.
+            // The operation name differs from the bulk call. Keep it in step with the async
+            // variant.
             localVarRequestOptions.Operation = "UserApi.IoStorageApiV1UserSyncPost";
             localVarRequestOptions.OperationIndex = operationIndex;
 

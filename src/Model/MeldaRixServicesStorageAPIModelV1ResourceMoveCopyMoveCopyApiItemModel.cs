@@ -81,8 +81,7 @@ namespace CalteDex.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            // The data contract omits a null MoveCopyStatus, but Json.NET applies that only when
-            // it honours the DataMember settings; the output may still hold the status as null.
+            // A null MoveCopyStatus is left out, as its DataMember's EmitDefaultValue is false.
             return JsonConvert.SerializeObject(this, Formatting.Indented);
         }
 

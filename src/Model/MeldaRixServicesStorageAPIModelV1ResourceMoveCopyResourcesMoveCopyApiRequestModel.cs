@@ -49,7 +49,6 @@ namespace CalteDex.Model
             if (destinationContainerRID == null) {
                 throw new ArgumentNullException("destinationContainerRID is a required property for MeldaRixServicesStorageAPIModelV1ResourceMoveCopyResourcesMoveCopyApiRequestModel and cannot be null");
             }
-            // The list is stored by reference without copying.
             this.DestinationContainerRID = destinationContainerRID;
         }
         

@@ -72,7 +72,7 @@ namespace CalteDex.Model
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson()
         {
-            // Indented JSON of all public properties, including null values.
+            // Indented JSON of all public properties; a null OperationStatus is left out.
             return JsonConvert.SerializeObject(this, Formatting.Indented);
         }
 

@@ -50,8 +50,7 @@ namespace CalteDex.Model {
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
         public virtual string ToJson() {
-            // Each entry is serialized with its own DataMember names. Json.NET respects DataMember
-            // names, but it does not apply EmitDefaultValue = false the same way.
+            // Each entry is serialized with its own DataMember names.
             return JsonConvert.SerializeObject(this, Formatting.Indented);
         }
 
