@@ -20,13 +20,13 @@ namespace CalteDex.Model
         /// <summary>
         /// Initializes a new instance of the <see cref="MeldaRixServicesStorageAPIModelV1CompliancePermanentDeleteApiRequestModel" /> class.
         /// </summary>
-        /// <param name="resourceId">resourceId.</param>
         [JsonConstructorAttribute]
         protected MeldaRixServicesStorageAPIModelV1CompliancePermanentDeleteApiRequestModel() { }
         /// <summary>
         /// The protected parameterless constructor lets the JSON deserializer build an instance
         /// without this null check; only callers of this constructor are held to it.
         /// </summary>
+        /// <param name="resourceId">resourceId.</param>
         public MeldaRixServicesStorageAPIModelV1CompliancePermanentDeleteApiRequestModel(string resourceId = default(string))
         {
             // to ensure "resourceId" is required (not null)

@@ -20,15 +20,15 @@ namespace CalteDex.Model
         /// <summary>
         /// Initializes a new instance of the <see cref="MeldaRixServicesStorageAPIModelV1LifeCycleLifeCycleDeleteApiRequestModel" /> class.
         /// </summary>
-        /// <param name="transactionId">transactionId.</param>
-        /// <param name="triggerResourceId">triggerResourceId.</param>
-        /// <param name="userId">userId.</param>
         [JsonConstructorAttribute]
         protected MeldaRixServicesStorageAPIModelV1LifeCycleLifeCycleDeleteApiRequestModel() { }
         /// <summary>
         /// TransactionId is optional, while triggerResourceId and userId are checked for null in
         /// that order; if both are null, the error names triggerResourceId.
         /// </summary>
+        /// <param name="transactionId">transactionId.</param>
+        /// <param name="triggerResourceId">triggerResourceId.</param>
+        /// <param name="userId">userId.</param>
         public MeldaRixServicesStorageAPIModelV1LifeCycleLifeCycleDeleteApiRequestModel(string transactionId = default(string), string triggerResourceId = default(string), string userId = default(string))
         {
             // to ensure "triggerResourceId" is required (not null)

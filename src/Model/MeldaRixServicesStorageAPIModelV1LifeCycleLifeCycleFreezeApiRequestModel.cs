@@ -20,15 +20,15 @@ namespace CalteDex.Model
         /// <summary>
         /// Initializes a new instance of the <see cref="MeldaRixServicesStorageAPIModelV1LifeCycleLifeCycleFreezeApiRequestModel" /> class.
         /// </summary>
-        /// <param name="transactionId">transactionId.</param>
-        /// <param name="triggerResourceId">triggerResourceId.</param>
-        /// <param name="userId">userId.</param>
         [JsonConstructorAttribute]
         protected MeldaRixServicesStorageAPIModelV1LifeCycleLifeCycleFreezeApiRequestModel() { }
         /// <summary>
         /// The protected constructor used for JSON skips these null checks; the required fields are
         /// only enforced when this constructor is called.
         /// </summary>
+        /// <param name="transactionId">transactionId.</param>
+        /// <param name="triggerResourceId">triggerResourceId.</param>
+        /// <param name="userId">userId.</param>
         public MeldaRixServicesStorageAPIModelV1LifeCycleLifeCycleFreezeApiRequestModel(string transactionId = default(string), string triggerResourceId = default(string), string userId = default(string))
         {
             // to ensure "triggerResourceId" is required (not null)

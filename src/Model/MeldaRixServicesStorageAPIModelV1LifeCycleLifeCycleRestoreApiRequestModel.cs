@@ -20,15 +20,15 @@ namespace CalteDex.Model
         /// <summary>
         /// Initializes a new instance of the <see cref="MeldaRixServicesStorageAPIModelV1LifeCycleLifeCycleRestoreApiRequestModel" /> class.
         /// </summary>
-        /// <param name="transactionId">transactionId.</param>
-        /// <param name="triggerResourceId">triggerResourceId.</param>
-        /// <param name="userId">userId.</param>
         [JsonConstructorAttribute]
         protected MeldaRixServicesStorageAPIModelV1LifeCycleLifeCycleRestoreApiRequestModel() { }
         /// <summary>
         /// TransactionId is optional; triggerResourceId is checked before userId, so it is the one
         /// reported when both are null.
         /// </summary>
+        /// <param name="transactionId">transactionId.</param>
+        /// <param name="triggerResourceId">triggerResourceId.</param>
+        /// <param name="userId">userId.</param>
         public MeldaRixServicesStorageAPIModelV1LifeCycleLifeCycleRestoreApiRequestModel(string transactionId = default(string), string triggerResourceId = default(string), string userId = default(string))
         {
             // to ensure "triggerResourceId" is required (not null)

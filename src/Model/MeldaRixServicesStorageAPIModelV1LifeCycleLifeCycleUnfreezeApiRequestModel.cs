@@ -20,15 +20,15 @@ namespace CalteDex.Model
         /// <summary>
         /// Initializes a new instance of the <see cref="MeldaRixServicesStorageAPIModelV1LifeCycleLifeCycleUnfreezeApiRequestModel" /> class.
         /// </summary>
-        /// <param name="transactionId">transactionId.</param>
-        /// <param name="triggerResourceId">triggerResourceId.</param>
-        /// <param name="userId">userId.</param>
         [JsonConstructorAttribute]
         protected MeldaRixServicesStorageAPIModelV1LifeCycleLifeCycleUnfreezeApiRequestModel() { }
         /// <summary>
         /// The JSON path uses the protected constructor, which bypasses these checks; deserialized
         /// objects can hold null required fields.
         /// </summary>
+        /// <param name="transactionId">transactionId.</param>
+        /// <param name="triggerResourceId">triggerResourceId.</param>
+        /// <param name="userId">userId.</param>
         public MeldaRixServicesStorageAPIModelV1LifeCycleLifeCycleUnfreezeApiRequestModel(string transactionId = default(string), string triggerResourceId = default(string), string userId = default(string))
         {
             // to ensure "triggerResourceId" is required (not null)

@@ -20,13 +20,13 @@ namespace CalteDex.Model
         /// <summary>
         /// Initializes a new instance of the <see cref="MeldaRixServicesStorageAPIModelV1ResourceContainerGetSubContainersTitleApiRequestModel" /> class.
         /// </summary>
-        /// <param name="containerRID">containerRID.</param>
-        /// <param name="filter">filter.</param>
         [JsonConstructorAttribute]
         protected MeldaRixServicesStorageAPIModelV1ResourceContainerGetSubContainersTitleApiRequestModel() { }
         /// <summary>
         /// Only containerRID is required; filter may be null and is then left out of the JSON.
         /// </summary>
+        /// <param name="containerRID">containerRID.</param>
+        /// <param name="filter">filter.</param>
         public MeldaRixServicesStorageAPIModelV1ResourceContainerGetSubContainersTitleApiRequestModel(string containerRID = default(string), MeldaRixServicesStorageAPIModelV1ResourceResourceFilterApiModel filter = default(MeldaRixServicesStorageAPIModelV1ResourceResourceFilterApiModel))
         {
             // to ensure "containerRID" is required (not null)

@@ -19,10 +19,6 @@ namespace CalteDex.Model
         /// <summary>
         /// Initializes a new instance of the <see cref="MeldaRixServicesStorageAPIModelV1ResourceUploadCreateStorageConfigurationApiBatchRequestModel" /> class.
         /// </summary>
-        /// <param name="containerRIDs">containerRIDs (required).</param>
-        /// <param name="storageProvider">storageProvider.</param>
-        /// <param name="enableFileVersioning">enableFileVersioning.</param>
-        /// <param name="storageZoneRID">storageZoneRID.</param>
         [JsonConstructorAttribute]
         protected MeldaRixServicesStorageAPIModelV1ResourceUploadCreateStorageConfigurationApiBatchRequestModel() { }
         /// <summary>
@@ -30,6 +26,10 @@ namespace CalteDex.Model
         /// syntactically; passing nothing still throws below. An empty list is accepted here, and
         /// no check in Validate rejects it.
         /// </summary>
+        /// <param name="containerRIDs">containerRIDs (required).</param>
+        /// <param name="storageProvider">storageProvider.</param>
+        /// <param name="enableFileVersioning">enableFileVersioning.</param>
+        /// <param name="storageZoneRID">storageZoneRID.</param>
         public MeldaRixServicesStorageAPIModelV1ResourceUploadCreateStorageConfigurationApiBatchRequestModel(List<string> containerRIDs = default(List<string>), string storageProvider = default(string), bool enableFileVersioning = default(bool), string storageZoneRID = default(string))
         {
             // to ensure "containerRIDs" is required (not null)
@@ -37,7 +37,7 @@ namespace CalteDex.Model
             {
                 // The message is passed as the paramName argument of ArgumentNullException, so it
                 // appears as the parameter name in the exception text.
-                throw new System.ArgumentNullException("containerRIDs is a required property for MeldaRixServicesStorageAPIModelV1ResourceUploadCreateStorageConfigurationApiBatchRequestModel and cannot be null");
+                throw new ArgumentNullException("containerRIDs is a required property for MeldaRixServicesStorageAPIModelV1ResourceUploadCreateStorageConfigurationApiBatchRequestModel and cannot be null");
             }
             // The list is stored by reference, so later changes the caller makes to it also change
             // this request.

@@ -19,17 +19,17 @@ namespace CalteDex.Model
         /// <summary>
         /// Initializes a new instance of the <see cref="MeldaRixServicesStorageAPIModelV1ResourceUploadCreateStorageConfigurationApiRequestModel" /> class.
         /// </summary>
-        /// <param name="containerRID">containerRID (required).</param>
-        /// <param name="storageProvider">storageProvider.</param>
-        /// <param name="rootFolderId">rootFolderId.</param>
-        /// <param name="enableFileVersioning">enableFileVersioning.</param>
-        /// <param name="storageZoneRID">storageZoneRID.</param>
         [JsonConstructorAttribute]
         protected MeldaRixServicesStorageAPIModelV1ResourceUploadCreateStorageConfigurationApiRequestModel() { }
         /// <summary>
         /// containerRID is optional only in the signature; a call that omits it throws before any
         /// field is set.
         /// </summary>
+        /// <param name="containerRID">containerRID (required).</param>
+        /// <param name="storageProvider">storageProvider.</param>
+        /// <param name="rootFolderId">rootFolderId.</param>
+        /// <param name="enableFileVersioning">enableFileVersioning.</param>
+        /// <param name="storageZoneRID">storageZoneRID.</param>
         public MeldaRixServicesStorageAPIModelV1ResourceUploadCreateStorageConfigurationApiRequestModel(string containerRID = default(string), string storageProvider = default(string), string rootFolderId = default(string), bool? enableFileVersioning = default(bool?), string storageZoneRID = default(string))
         {
             // to ensure "containerRID" is required (not null)
@@ -37,7 +37,7 @@ namespace CalteDex.Model
             {
                 // The whole message string is passed as the paramName argument of
                 // ArgumentNullException, not as its message.
-                throw new System.ArgumentNullException("containerRID is a required property for MeldaRixServicesStorageAPIModelV1ResourceUploadCreateStorageConfigurationApiRequestModel and cannot be null");
+                throw new ArgumentNullException("containerRID is a required property for MeldaRixServicesStorageAPIModelV1ResourceUploadCreateStorageConfigurationApiRequestModel and cannot be null");
             }
             // The constructor rejects only null. An empty string gets through here and is caught
             // later by Validate.
