@@ -18,7 +18,7 @@ var configs = new Dictionary<string, Config>();
 var issued = new Dictionary<string, (DateTime Expires, string Who)>();
 var ended = new HashSet<string>();
 var gate = new SemaphoreSlim(1);
-const string A = "/io/storage/api";
+const string StorageApi = "/io/storage/api";
 
 // One request at a time; checks the bearer token and turns a Fail into its status and a JSON error.
 app.Use(async (c, next) =>
@@ -81,7 +81,7 @@ app.MapGet("/api/v1/Sessions/status", (HttpContext c) =>
 });
 
 // Resources
-app.MapPost(A + "/v2/Resources/create", async (HttpContext c) =>
+app.MapPost(StorageApi + "/v2/Resources/create", async (HttpContext c) =>
 {
     var q = await Body<Req>(c);
     if (q.ContainerRID != null) Container(q.ContainerRID, "containerRID");
@@ -94,7 +94,7 @@ app.MapPost(A + "/v2/Resources/create", async (HttpContext c) =>
 });
 foreach (var v in new[] { "v1", "v2", "v3" })
 {
-    app.MapPost($"{A}/{v}/Resources", async (HttpContext c) =>
+    app.MapPost($"{StorageApi}/{v}/Resources", async (HttpContext c) =>
     {
         var q = await Body<Req>(c);
         var p = Get(q.Rid);
@@ -108,14 +108,14 @@ foreach (var v in new[] { "v1", "v2", "v3" })
         var sorted = q.SortDirection == 1 ? all.OrderByDescending(key) : all.OrderBy(key);
         return Page(sorted.Select(ViewOf), all.Count, q);
     });
-    app.MapDelete($"{A}/{v}/Resources", async (HttpContext c) =>
+    app.MapDelete($"{StorageApi}/{v}/Resources", async (HttpContext c) =>
     {
         var items = (await Body<List<Req>>(c)).Select(i =>
         {
             var r = Get(i.Rid);
             if (i.Etag == null) throw new Fail(400, "etag is required.");
             if (i.Etag != r.Etag) throw new Fail(412, $"The etag of {r.Rid} does not match.");
-            return (r, i.IsPermanentDelete == true);
+            return (r, Permanent: i.IsPermanentDelete == true);
         }).ToList();
         foreach (var (r, permanent) in items)
         {
@@ -129,18 +129,18 @@ foreach (var v in new[] { "v1", "v2", "v3" })
                 SetDeleted(r, true, Who(c));
             }
         }
-        return Results.Json(new { deletedRIDs = items.Select(i => i.r.Rid), permanent = items.Where(i => i.Item2).Select(i => i.r.Rid) });
+        return Results.Json(new { deletedRIDs = items.Select(i => i.r.Rid), permanent = items.Where(i => i.Permanent).Select(i => i.r.Rid) });
     });
 }
 foreach (var v in new[] { "v1", "v2" })
 {
-    app.MapPost($"{A}/{v}/Resources/count", async (HttpContext c) =>
+    app.MapPost($"{StorageApi}/{v}/Resources/count", async (HttpContext c) =>
     {
         var q = await Body<Req>(c);
         var under = q.Rid == null ? Children(null) : Children(Get(q.Rid).Rid);
         return Results.Json(new { count = Pick(under, q.Filter, q.DeletedResourceRetrievalType).Count() });
     });
-    app.MapPatch($"{A}/{v}/Resources", async (HttpContext c) =>
+    app.MapPatch($"{StorageApi}/{v}/Resources", async (HttpContext c) =>
     {
         var q = await Body<Req>(c);
         var r = Get(q.Rid);
@@ -152,7 +152,7 @@ foreach (var v in new[] { "v1", "v2" })
 }
 foreach (var v in new[] { "v2", "v3" })
 {
-    app.MapPost($"{A}/{v}/Resources/versions", async (HttpContext c) =>
+    app.MapPost($"{StorageApi}/{v}/Resources/versions", async (HttpContext c) =>
     {
         var q = await Body<Req>(c);
         var r = Get(q.Rid);
@@ -164,19 +164,19 @@ foreach (var v in new[] { "v2", "v3" })
         return Page(list, r.Versions.Count, q);
     });
 }
-app.MapPost(A + "/v1/Resources/restore", async (HttpContext c) =>
+app.MapPost(StorageApi + "/v1/Resources/restore", async (HttpContext c) =>
 {
     var items = (await Body<List<Req>>(c)).Select(i => Get(i.Rid)).ToList();
     foreach (var r in items) SetDeleted(r, false, Who(c));
     return Results.Json(new { restoredRIDs = items.Select(r => r.Rid) });
 });
-app.MapPost(A + "/v3/Resources/GetByRIDs", async (HttpContext c) =>
+app.MapPost(StorageApi + "/v3/Resources/GetByRIDs", async (HttpContext c) =>
 {
     var q = await Body<Req>(c);
     if (q.RiDs == null) throw new Fail(400, "riDs is required.");
     return Results.Json(q.RiDs.Select(i => ViewOf(Get(i.Rid))).ToList());
 });
-app.MapPost(A + "/v3/Resources/GetVersionSpecificExternalStorageIdentifier", async (HttpContext c) =>
+app.MapPost(StorageApi + "/v3/Resources/GetVersionSpecificExternalStorageIdentifier", async (HttpContext c) =>
 {
     var rid = (await Body<Req>(c)).Rid ?? throw new Fail(400, "rid is required.");
     var i = rid.LastIndexOf(".v", StringComparison.Ordinal);
@@ -194,7 +194,7 @@ app.MapGet("/api/v1/Resources/folder-top", () =>
 });
 foreach (var v in new[] { "v1", "v2" })
 {
-    app.MapPost($"{A}/{v}/Container/SubContainersTitle", async (HttpContext c) =>
+    app.MapPost($"{StorageApi}/{v}/Container/SubContainersTitle", async (HttpContext c) =>
     {
         var q = await Body<Req>(c);
         var box = Container(q.ContainerRID, "containerRID");
@@ -204,7 +204,7 @@ foreach (var v in new[] { "v1", "v2" })
 }
 
 // Aliases, tags, locks, life cycle
-app.MapPost(A + "/v1/alias/import", async (HttpContext c) =>
+app.MapPost(StorageApi + "/v1/alias/import", async (HttpContext c) =>
 {
     var q = await Body<Req>(c);
     var r = Get(q.Rid);
@@ -215,7 +215,7 @@ app.MapPost(A + "/v1/alias/import", async (HttpContext c) =>
 });
 foreach (var path in new[] { "/v1/alias", "/v3/Alias" })
 {
-    app.MapPost(A + path, async (HttpContext c) =>
+    app.MapPost(StorageApi + path, async (HttpContext c) =>
     {
         var r = Get((await Body<Req>(c)).Rid);
         var list = aliases.Where(a => a.Rid == r.Rid).Select(a => ViewOf(r) with
@@ -227,7 +227,7 @@ foreach (var path in new[] { "/v1/alias", "/v3/Alias" })
 }
 foreach (var v in new[] { "v1", "v2" })
 {
-    app.MapPut($"{A}/{v}/Tagging", async (HttpContext c) =>
+    app.MapPut($"{StorageApi}/{v}/Tagging", async (HttpContext c) =>
     {
         var q = await Body<Req>(c);
         if (q.ResourceRIDs == null || q.Tags == null) throw new Fail(400, "resourceRIDs and tags are required.");
@@ -246,12 +246,12 @@ foreach (var v in new[] { "v1", "v2" })
         return Results.Json(new { taggedResources = tagged.Select(ViewOf) });
     });
 }
-app.MapPost(A + "/v3/Lock", async (HttpContext c) =>
+app.MapPost(StorageApi + "/v3/Lock", async (HttpContext c) =>
 {
     var r = Get((await Body<Req>(c)).Rid);
     return Results.Json(new { rid = r.Rid, isLocked = r.IsLocked });
 });
-app.MapPatch(A + "/v3/Lock", async (HttpContext c) =>
+app.MapPatch(StorageApi + "/v3/Lock", async (HttpContext c) =>
 {
     var q = await Body<Req>(c);
     var r = Get(q.Rid);
@@ -267,7 +267,7 @@ foreach (var (path, act) in new (string, Action<Res, string>)[]
     ("restore", (r, u) => SetDeleted(r, false, u)),
 })
 {
-    app.MapPost($"{A}/LifeCycle/{path}", async (HttpContext c) =>
+    app.MapPost($"{StorageApi}/LifeCycle/{path}", async (HttpContext c) =>
     {
         var q = await Body<Req>(c);
         if (q.TriggerResourceId == null || q.UserId == null) throw new Fail(400, "triggerResourceId and userId are required.");
@@ -279,7 +279,7 @@ foreach (var (path, act) in new (string, Action<Res, string>)[]
 }
 
 // Search, preview, thumbnails
-app.MapGet(A + "/v1/search/{resourceType}", (HttpContext c, string resourceType) =>
+app.MapGet(StorageApi + "/v1/search/{resourceType}", (HttpContext c, string resourceType) =>
 {
     var kind = Kind(resourceType);
     var query = c.Request.Query;
@@ -294,20 +294,20 @@ app.MapGet(A + "/v1/search/{resourceType}", (HttpContext c, string resourceType)
         .OrderBy(r => r.Name.ToLowerInvariant()).Take(limit > 0 ? limit : int.MaxValue);
     return Results.Json(new { resources = found.Select(ViewOf) });
 });
-app.MapGet(A + "/v1/search/metadata/{resourceType}", (string resourceType) =>
+app.MapGet(StorageApi + "/v1/search/metadata/{resourceType}", (string resourceType) =>
 {
     var kind = Kind(resourceType);
     var names = res.Values.Where(r => !r.Deleted && kind(r)).SelectMany(r => r.Tags).Select(t => t.Name!)
         .Distinct(StringComparer.OrdinalIgnoreCase).Order(StringComparer.OrdinalIgnoreCase);
     return Results.Json(new { filters = names });
 });
-app.MapPost(A + "/v1/Preview", async (HttpContext c) =>
+app.MapPost(StorageApi + "/v1/Preview", async (HttpContext c) =>
 {
     var r = Get((await Body<Req>(c)).Rid);
     var view = ViewOf(r) with { EditUrl = $"{c.Request.Scheme}://{c.Request.Host}/preview/{r.Rid}?etag={r.Etag}" };
     return Results.Json(new { resources = new[] { view }, count = 1 });
 });
-app.MapPost(A + "/v3/Thumbnail", async (HttpContext c) =>
+app.MapPost(StorageApi + "/v3/Thumbnail", async (HttpContext c) =>
 {
     var r = Get((await Body<Req>(c)).Rid);
     if (r.IsContainer) throw new Fail(400, "A container has no thumbnail.");
@@ -315,7 +315,7 @@ app.MapPost(A + "/v3/Thumbnail", async (HttpContext c) =>
 });
 
 // Move/copy operations (seeded)
-app.MapPost(A + "/v1/Operations", async (HttpContext c) =>
+app.MapPost(StorageApi + "/v1/Operations", async (HttpContext c) =>
 {
     var q = await Body<Req>(c, true);
     var ops = seed.Operations.Where(o => (q.Type == null || o.Type == q.Type) && (q.Status == null || o.Status == q.Status)
@@ -327,14 +327,14 @@ app.MapGet("/io/storage/sse/v3/OperationStatus", (HttpContext c) =>
         .Where(o => o != null).Select(o => new { operationId = o!.OperationId, status = o.Status })));
 
 // Users
-app.MapPost(A + "/v1/User/sync", async (HttpContext c) =>
+app.MapPost(StorageApi + "/v1/User/sync", async (HttpContext c) =>
 {
     var q = await Body<Req>(c);
     if (q.UserRID == null) throw new Fail(400, "userRID is required.");
     var p = Share(q, q.UserRID);
     return Results.Json(new { userRID = q.UserRID, containerRID = q.ContainerRID, canUpload = p?.CanUpload, canDownload = p?.CanDownload, canDelete = p?.CanDelete, notifyOnUpload = p?.NotifyOnUpload, notifyOnDownload = p?.NotifyOnDownload });
 });
-app.MapPost(A + "/v1/User/bulksync", async (HttpContext c) =>
+app.MapPost(StorageApi + "/v1/User/bulksync", async (HttpContext c) =>
 {
     var q = await Body<Req>(c);
     if (q.UserRIDs == null) throw new Fail(400, "userRIDs is required.");
@@ -366,19 +366,19 @@ app.MapGet("/api/v1/eol", (string? toolName, string? toolVersion) =>
         ? Results.Json(new { toolName, toolVersion, isEndOfLife = false })
         : Results.Json(new { error = $"{toolName} {toolVersion} has reached its end of life.", toolName, toolVersion, isEndOfLife = true, e.EndOfLifeDate }, statusCode: 410);
 });
-app.MapPost(A + "/v1/StorageConfiguration", async (HttpContext c) =>
+app.MapPost(StorageApi + "/v1/StorageConfiguration", async (HttpContext c) =>
 {
     var q = await Body<Req>(c);
     return Results.Json(Configure(Container(q.ContainerRID, "containerRID"), q));
 });
-app.MapPost(A + "/v1/StorageConfiguration/batch", async (HttpContext c) =>
+app.MapPost(StorageApi + "/v1/StorageConfiguration/batch", async (HttpContext c) =>
 {
     var q = await Body<Req>(c);
     if (q.ContainerRIDs == null) throw new Fail(400, "containerRIDs is required.");
     var boxes = q.ContainerRIDs.Select(x => Container(x, "containerRIDs")).ToList();
     return Results.Json(boxes.Select(b => Configure(b, q)).ToList());
 });
-app.MapGet(A + "/v1/StorageZone", () => Results.Json(new { accountStorageZones = seed.StorageZones }));
+app.MapGet(StorageApi + "/v1/StorageZone", () => Results.Json(new { accountStorageZones = seed.StorageZones }));
 
 app.Run();
 
